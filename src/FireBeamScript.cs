@@ -11,7 +11,7 @@ public class FireBeamScript : MonoBehaviour
     public GameObject YouWon;
    
     public int EnemyCount;
-    bool belnetia = true;
+    bool showAd = true;
     void Awake()
     {
     }
@@ -54,10 +54,10 @@ public class FireBeamScript : MonoBehaviour
         {
             // The flag limits the interstitial to one showing, because this branch runs on every
             // physics step once no enemies remain.
-            if (belnetia == true)
+            if (showAd == true)
             {
                 admob.ShowInterstitialAdmob();
-                belnetia = false;
+                showAd = false;
             }
             YouWon.SetActive(true);
         }
